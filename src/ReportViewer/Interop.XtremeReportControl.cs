@@ -180,4 +180,159 @@ namespace XtremeReportControl
         [DispId(0x65), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         extern public virtual void GetRect(ref int left, ref int top, ref int right, ref int bottom);
     }
+
+    [ComImport, Guid("E2C53BB4-123F-4C52-A0D5-A9BD3A26BEDA"), CoClass(typeof(ReportControlClass))]
+    public interface ReportControl : _DReportControl, _DReportControlEvents_Event
+    {
+    }
+
+    public interface _DReportControlEvents_Event
+    {
+    }
+
+    [ComImport, Guid("0A5A7634-0BEE-414E-BFDA-4387FBA6E869"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface IReportColumns : IEnumerable
+    {
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(2)]
+        ReportColumn Add([In] int ItemIndex, [In, MarshalAs(UnmanagedType.BStr)] string Caption, [In] int Width, [In] bool Resizable);
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(3)]
+        ReportColumn AddEx([In] int ItemIndex, [MarshalAs(UnmanagedType.BStr), In] string Caption, [In, MarshalAs(UnmanagedType.BStr)] string InternalName, [In] int Width, [In] bool Resizable);
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(4), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        ReportColumn Find([In] int ItemIndex);
+        [DispId(5), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void DeleteAll();
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [DispId(-4), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(((short) 1))]
+        new IEnumerator GetEnumerator();
+    }
+
+    [ComImport, Guid("0A5A7634-0BEE-414E-BFDA-4387FBA6E869"), CoClass(typeof(ReportColumnsClass))]
+    public interface ReportColumns : IReportColumns
+    {
+    }
+
+    [ComImport, Guid("0047B9BA-C6BD-4DD2-A99E-8B0DC7CC2869"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface IReportControlGlobalSettings
+    {
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(0x6b), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        PropExchange CreatePropExchange();
+        [DispId(2), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        bool UseReportCustomHeap();
+        [DispId(3), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        bool UseBatchAllocation();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(4)]
+        void FreeBatchExtraData();
+    }
+
+    [ComImport, Guid("0047B9BA-C6BD-4DD2-A99E-8B0DC7CC2869"), CoClass(typeof(ReportControlGlobalSettingsClass))]
+    public interface ReportControlGlobalSettings : IReportControlGlobalSettings
+    {
+    }
+
+    [ComImport, Guid("4D58DAE3-5550-4D99-A3C8-C9F5B680DE5C"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface IReportDataManager
+    {
+        [DispId(2), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        bool DataBind();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(3)]
+        bool UpdateField([MarshalAs(UnmanagedType.Interface)] ReportRecordItem Record);
+        [DispId(4), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        bool UpdateRecord([MarshalAs(UnmanagedType.Interface)] ReportRecord Record);
+        [DispId(5), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        bool AddRecord([MarshalAs(UnmanagedType.Interface)] ReportRecord Record, bool bAddToReport);
+        [DispId(6), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        bool DeleteRecord([MarshalAs(UnmanagedType.Interface)] ReportRecord Record);
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(7), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        ReportRecord CreateEmptyRecord();
+    }
+
+    [ComImport, Guid("4D58DAE3-5550-4D99-A3C8-C9F5B680DE5C"), CoClass(typeof(ReportDataManagerClass))]
+    public interface ReportDataManager : IReportDataManager
+    {
+    }
+
+    [ComImport, Guid("C1A9F8C4-43D4-431C-B656-71E457405CCF"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface IReportGroupRow
+    {
+        [DispId(8), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void EnsureVisible();
+        [DispId(0x65), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void GetRect(ref int left, ref int top, ref int right, ref int bottom);
+    }
+
+    [ComImport, Guid("C1A9F8C4-43D4-431C-B656-71E457405CCF"), CoClass(typeof(ReportGroupRowClass))]
+    public interface ReportGroupRow : IReportGroupRow
+    {
+    }
+
+    [ComImport, Guid("8B97BA3A-FE51-4E7E-B3C0-A798DDD174E9")]
+    public interface ReportRecord : IReportRecord
+    {
+    }
+
+    [ComImport, Guid("587BCC77-27BF-4CB1-9ABF-1788D9835223")]
+    public interface ReportRecords : IReportRecords
+    {
+    }
+
+    [ComImport, Guid("45989CE5-E015-4F87-885D-DE3326A63BEA")]
+    public interface ReportRecordItem : IReportRecordItem
+    {
+    }
+
+    [ComImport, Guid("B5989CE5-E015-4F87-885D-DE3326A63BEA")]
+    public interface ReportRow : IReportRow
+    {
+    }
+
+    [ComImport, Guid("7297FB18-193B-41CE-826B-B5A39EEE90D5")]
+    public interface ReportItemButton : IReportItemButton
+    {
+    }
+
+    [ComImport, Guid("C17BCC77-27BF-4CB1-9ABF-1788D9835223")]
+    public interface ReportInplaceButton : IReportInplaceButton
+    {
+    }
+
+    [ComImport, Guid("1BF11FB2-C762-4E23-B624-89DD99014C85"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface ReportColumn
+    {
+    }
+
+    [ComImport, Guid("99A54D6E-718C-4F0F-8183-2A9DB81A73F4"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface ReportHitTestInfo
+    {
+    }
+
+    [ComImport, Guid("9106B53D-3DC3-4CB6-8712-16C78A8775F3"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface PropExchange
+    {
+    }
+
+    [ComImport, Guid("714797FF-6AF2-4AE1-AD0D-30CDF682CC51"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface ReportHyperlink
+    {
+    }
+
+    public enum XTPReportCustomDraw
+    {
+    }
+
+    public enum XTPReportDragDrop
+    {
+    }
+
+    public enum XTPReportElementRect
+    {
+    }
+
+    public enum XTPReportTextSearchParms
+    {
+    }
 }

@@ -205,6 +205,9 @@ namespace XtremeReportControl {
 	public interface IReportInplaceButton {
 		[DispId(4)]
 		void GetRect(ref int left, ref int top, ref int right, ref int bottom);
+
+		[DispId(0)]
+		int Id { get; }
 	}
 
 	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
