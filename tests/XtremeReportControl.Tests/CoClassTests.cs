@@ -1,7 +1,6 @@
 using System;
 using System.Reflection;
 using System.Runtime.InteropServices;
-using XtremeReportControl;
 using Xunit;
 
 namespace XtremeReportControl.Tests
