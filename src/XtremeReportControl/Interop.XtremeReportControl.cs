@@ -1,11 +1,8 @@
 namespace XtremeReportControl
 {
-    using System;
     using System.Collections;
-    using System.Diagnostics.CodeAnalysis;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Security;
 
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("103455AF-3543-4D3E-88F9-4F8822200142")]
     public class ReportColumnsClass : IReportColumns, ReportColumns, IEnumerable
